@@ -3,7 +3,7 @@ using Volo.Abp.Application.Dtos;
 
 namespace LORVORIX.SmartBI.Application.Contracts
 {
-    public class DtoInputt_user:EntityDto<string>
+    public class DtoInput_user:EntityDto<string>
     {
         public string c_username { set; get; }
         public string c_useralias { set; get; }

@@ -12,7 +12,7 @@ namespace LORVORIX.SmartBI.Application.Contracts
 {
     public interface IUserAppService : IApplicationService, IRemoteService
     {
-        Task<ApiResult<Object>> SaveAsync(DtoInputt_user dtoInput);
+        Task<ApiResult<Object>> SaveAsync(DtoInput_user dtoInput);
         Task<ApiResult<Object>> DeleteAsync(string strUserID);
 
         Task<ApiResult<Object>> UpdatePwdAsync(string strUserID,string strUserPwd);
